@@ -30,8 +30,8 @@ namespace GeometryForm
 			{
 				// Slant height. For example, radius 3 and height 4 give slant 5, so the area is
 				// 24π.
-				var slope = Math.Sqrt(Radius * Radius + Height * Height);
-				return Math.PI * Radius * (Radius + slope);
+				var slant = Math.Sqrt(Radius * Radius + Height * Height);
+				return Math.PI * Radius * (Radius + slant);
 			}
 		}
 

@@ -32,10 +32,10 @@ namespace GeometryForm
 			get
 			{
 				// Equal leg of the triangle, from the half-base and the height.
-				var slope = Math.Sqrt(Side * Side / 4.0 + Height * Height);
+				var slant = Math.Sqrt(Side * Side / 4.0 + Height * Height);
 			    // Two triangle faces (2 × Side·Height/2), two leg rectangles and the base
 			    // rectangle. For example, 6, 4, 10 give leg 5 and area 24 + 100 + 60 = 184.
-			    return Side * Height + 2 * Length * slope + Length * Side;
+			    return Side * Height + 2 * Length * slant + Length * Side;
 			}
 		}
 

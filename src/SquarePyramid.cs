@@ -27,10 +27,10 @@ namespace GeometryForm
 			{
 				// Slant height of each triangular face, from the apex to the midpoint of a base
 				// edge.
-				var slope = Math.Sqrt(Side * Side / 4.0 + Height * Height);
-				// Four triangles (4 × Side·slope/2) plus the square base. For example, side 6 and
+				var slant = Math.Sqrt(Side * Side / 4.0 + Height * Height);
+				// Four triangles (4 × Side·slant/2) plus the square base. For example, side 6 and
 				// height 4 give slant 5, area 60 + 36 = 96, and volume 48.
-				return 2 * Side * slope + Side * Side;
+				return 2 * Side * slant + Side * Side;
 			}
 		}
 
